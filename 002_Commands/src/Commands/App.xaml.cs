@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Commands
+{
+    public partial class App : Application
+    {
+    }
+}

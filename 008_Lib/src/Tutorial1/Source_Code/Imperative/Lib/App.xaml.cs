@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ClrNamespace
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ClrNamespace
+{
+    class PrzykladowaKlasa
+    {
+        public PrzykladowaKlasa() { }
+    }
+}

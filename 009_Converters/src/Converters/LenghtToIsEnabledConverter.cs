@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Data;
+using System.Windows;
+
+namespace TwitterClient.Converters
+{
+    class LenghtToIsEnabledConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            if (targetType != typeof(bool)) { throw new InvalidOperationException("Obiekt docelowy musi być typu bool"); }
+            int lenght = int.Parse(value.ToString());
+            if (lenght == 0) { return false; }
+            else { return true; }
+        }
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return DependencyProperty.UnsetValue;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+using System.Windows;
+
+namespace ListView {
+    public partial class App : Application {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace LogicalAndVisulTrees
+{
+  public partial class App : Application
+  {
+  }
+}

@@ -1,0 +1,35 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Media;
+using System.Windows.Media.Media3D;
+
+namespace ModelVisual3D
+{
+    /// <summary>
+    /// ContainerUIElement3D.xaml
+    /// </summary>
+    public partial class ContainerUIElement3D : Window
+    {
+        Material _material;
+        public ContainerUIElement3D()
+        {
+            InitializeComponent();
+        }
+        
+        private void TeaPot_MouseEnter(object sender, MouseEventArgs e)
+        {
+            this._material = (Material)Viewport3D.FindResource("TeaPotMaterial");
+            var _newMaterial = new DiffuseMaterial();
+            var scb = new System.Windows.Media.SolidColorBrush();
+            scb.Color = System.Windows.Media.Colors.White;
+            _newMaterial.Brush = scb;
+            Viewport3D.Resources["TeaPotMaterial"] = _newMaterial;
+        }
+        
+        private void TeaPot_MouseLeave(object sender, MouseEventArgs e)
+        {
+            Viewport3D.Resources["TeaPotMaterial"] = this._material;
+        }
+    }
+}

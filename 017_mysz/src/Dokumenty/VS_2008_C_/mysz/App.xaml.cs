@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace NawigationStyleApplication
+{
+	public partial class App : Application
+	{
+	}
+}

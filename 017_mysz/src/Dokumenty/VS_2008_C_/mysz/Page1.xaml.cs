@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace NawigationStyleApplication
+{
+    public partial class Page1 : Page
+    {
+        public Page1()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

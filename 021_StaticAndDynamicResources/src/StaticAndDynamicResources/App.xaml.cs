@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace StaticAndDynamicResources
+{
+    public partial class App : Application
+    {
+    }
+}
