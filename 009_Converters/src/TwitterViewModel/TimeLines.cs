@@ -1,0 +1,11 @@
+namespace TwitterClient.ViewModel
+{
+    enum TimeLines
+    {
+        UserTimeline,
+        HomeTimeline,
+        PublicTimeline,
+        Mentions,
+        RetweetedByMe
+    }
+}
