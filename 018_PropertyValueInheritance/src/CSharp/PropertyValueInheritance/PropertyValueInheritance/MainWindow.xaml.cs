@@ -27,6 +27,7 @@ namespace PropertyValueInheritance {
             
             mainDockPanel.Children.Add(aStatusBar);
             DockPanel.SetDock(aStatusBar, Dock.Top);
+            element1.Children.Add(mainDockPanel);
         }
 
         public readonly DependencyProperty FirstDependencyProperty = 
