@@ -14,8 +14,7 @@ namespace Twitterizer
 
         public static TwitterResponse<TwitterStatusCollection> HomeTimeline(OAuthTokens tokens)
         {
-            TwitterStatus.SignedInUser(tokens);
-            return PublicTimeline();
+            return PublicTimeline(tokens);
         }
 
         public static TwitterResponse<TwitterStatusCollection> PublicTimeline()
