@@ -115,6 +115,11 @@ namespace TwitterClient.ViewModel
         private void showTweets(TwitterResponse <TwitterStatusCollection> responce)
         {
             tweets.Clear();
+            if (responce.ResponseObject == null)
+            {
+                MessageBox.Show("Nie udało się wczytać statusów.", "Błąd", MessageBoxButton.OK, MessageBoxImage.Error);
+                return;
+            }
             foreach(TwitterStatus item in responce.ResponseObject)
             {
                 tweets.Add(new Model.Tweet{ProfileImage=new Uri(item.User.ProfileImageLocation),

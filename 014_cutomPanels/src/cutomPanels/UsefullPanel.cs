@@ -16,7 +16,7 @@ namespace CutomPanels
                 StackPanelDesiredSize.Height += el.DesiredSize.Height;
                 StackPanelDesiredSize.Width += el.DesiredSize.Width;
             }
-            return new Size(StackPanelDesiredSize.Height, StackPanelDesiredSize.Width);
+            return new Size(StackPanelDesiredSize.Width, StackPanelDesiredSize.Height);
         }
         protected override Size ArrangeOverride(Size finalSize)
         {
@@ -27,7 +27,7 @@ namespace CutomPanels
                 Rect rect = new Rect(CurPos, el.DesiredSize);
                 el.Arrange(rect);
 
-                CurPos.Offset(rect.Height, rect.Width);
+                CurPos.Offset(rect.Width, rect.Height);
             }
             return new Size(CurPos.X, CurPos.Y);
         }

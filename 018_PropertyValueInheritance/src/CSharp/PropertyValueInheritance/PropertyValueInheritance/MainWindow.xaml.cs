@@ -30,7 +30,7 @@ namespace PropertyValueInheritance {
             element1.Children.Add(mainDockPanel);
         }
 
-        public readonly DependencyProperty FirstDependencyProperty = 
+        public static readonly DependencyProperty FirstDependencyProperty = 
             DependencyProperty.Register("FirstDependency", typeof(bool), typeof(MainWindow), new PropertyMetadata(false));
     }
 }
