@@ -1,6 +1,6 @@
 namespace ListView {
-    // Klasa reprezentuj¹ca pracownika:
-    // W³asnoœci: Imie, Nazwisko, Stanowisko, Email
+    // Klasa reprezentująca pracownika:
+    // Własności: Imie, Nazwisko, Stanowisko, Email
     class Employee {
         private string name;
         public string Name {

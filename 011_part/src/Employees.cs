@@ -1,9 +1,9 @@
 using System.Collections.ObjectModel;
 
 namespace ListView {
-    // Klasa reprezentujaca dynamiczn¹ kolekcjê pracowników:
+    // Klasa reprezentujaca dynamiczną kolekcję pracowników:
     class Employees : ObservableCollection<Employee> {
-        // Konstruktor klasy. Wype³nia kolekcjê danymi przyk³adowymi.
+        // Konstruktor klasy. Wypełnia kolekcję danymi przykładowymi.
         public Employees() {
             var employee = new Employee {
                 Name = "Jan",
