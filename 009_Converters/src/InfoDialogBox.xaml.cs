@@ -3,7 +3,7 @@ using System.Windows.Input;
 namespace TwitterClient
 {
     /// <summary>
-    /// Interaction logic for infoDialogBox.xaml
+    /// Interaction logic for InfoDialogBox.xaml
     /// </summary>
     public partial class InfoDialogBox : Window
     {
