@@ -38,7 +38,7 @@ namespace Commands
 
         private void HelpCanExecute(object sender, System.Windows.Input.CanExecuteRoutedEventArgs e)        
         {
-            if(!(validationStatus == null) && !(validationStatus.Text.Equals("")))
+            if(validationStatus != null && !validationStatus.Text.Equals(""))
             {
                 e.CanExecute = true;
                  
@@ -51,8 +51,6 @@ namespace Commands
 
         private void HelpExecuted(object sender, System.Windows.Input.ExecutedRoutedEventArgs e)
         {
-            MessageBoxResult result;
-
             MessageBox.Show("Liczby to na przykład 1, 2, 3");
         }
     }

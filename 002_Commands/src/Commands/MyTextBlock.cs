@@ -19,8 +19,6 @@ namespace Commands
 
         private void HelpExecuted(object sender, System.Windows.Input.ExecutedRoutedEventArgs e)
         {
-            MessageBoxResult result;
-
             MessageBox.Show("Liczby to na przykład 1, 2, 3");
         }
     }
