@@ -116,8 +116,8 @@ namespace TwitterClient
 
         private void MenuItem_Click(object sender, RoutedEventArgs e)
         {
-            Window Iw = new InfoDialogBox();
-            Iw.ShowDialog();
+            Window infoDialog = new InfoDialogBox();
+            infoDialog.ShowDialog();
         }
 
         

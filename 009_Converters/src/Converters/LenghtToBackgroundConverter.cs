@@ -11,9 +11,9 @@ namespace TwitterClient.Converters
         {
             if (targetType != typeof(Brush)) 
                 { throw new InvalidOperationException("Obiekt docelowy musi być typu Brush"); }
-            int lenght = int.Parse(value.ToString());
-            if ((lenght >= 100) && (lenght <= 139)) { return Brushes.Yellow; }
-            if (lenght == 140) { return Brushes.Red; }
+            int length = int.Parse(value.ToString());
+            if ((length >= 100) && (length <= 139)) { return Brushes.Yellow; }
+            if (length == 140) { return Brushes.Red; }
             return DependencyProperty.UnsetValue;
 
         }

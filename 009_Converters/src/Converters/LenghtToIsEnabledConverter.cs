@@ -9,8 +9,8 @@ namespace TwitterClient.Converters
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
             if (targetType != typeof(bool)) { throw new InvalidOperationException("Obiekt docelowy musi być typu bool"); }
-            int lenght = int.Parse(value.ToString());
-            if (lenght == 0) { return false; }
+            int length = int.Parse(value.ToString());
+            if (length == 0) { return false; }
             else { return true; }
         }
         public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)

@@ -25,7 +25,7 @@ namespace TwitterClient.Holders
             consumerSecret = Properties.Settings.Default.ConsumerSecret;
         }
 
-        public static void buidTokens()
+        public static void buildTokens()
         {
             if (!tokens.HasBothTokens)
             {

@@ -21,7 +21,7 @@ namespace TwitterClient.ViewModel
         {
             try
             {
-                TokenBuilder.buidTokens();
+                TokenBuilder.buildTokens();
                 switch (timeLine)
                 {
                     case TimeLines.UserTimeline:
@@ -70,7 +70,7 @@ namespace TwitterClient.ViewModel
         {
             try
             {
-                TokenBuilder.buidTokens();
+                TokenBuilder.buildTokens();
                 TwitterStatus.Update(TokenBuilder.Tokens,this.TweetText);
                 switch (timeLine)
                 {
@@ -112,15 +112,15 @@ namespace TwitterClient.ViewModel
         }
         
         
-        private void showTweets(TwitterResponse <TwitterStatusCollection> responce)
+        private void showTweets(TwitterResponse <TwitterStatusCollection> response)
         {
             tweets.Clear();
-            if (responce.ResponseObject == null)
+            if (response.ResponseObject == null)
             {
                 MessageBox.Show("Nie udało się wczytać statusów.", "Błąd", MessageBoxButton.OK, MessageBoxImage.Error);
                 return;
             }
-            foreach(TwitterStatus item in responce.ResponseObject)
+            foreach(TwitterStatus item in response.ResponseObject)
             {
                 tweets.Add(new Model.Tweet{ProfileImage=new Uri(item.User.ProfileImageLocation),
                                            ScreenName=item.User.ScreenName,
