@@ -81,7 +81,7 @@ namespace GridCircularPanel
             {
                 if (element != null)
                 {
-                    Point pointOnCirle = GetPointFromEllipse(maxEllipseWidth, maxEllipseHeight,
+                    Point pointOnCircle = GetPointFromEllipse(maxEllipseWidth, maxEllipseHeight,
                         new Point(
                             finalSize.Width  / 2,
                             finalSize.Height / 2
@@ -93,8 +93,8 @@ namespace GridCircularPanel
                     element.Arrange(
                         new Rect(
                             new Point(
-                                pointOnCirle.X - (element.DesiredSize.Width  * 0.5),
-                                pointOnCirle.Y - (element.DesiredSize.Height * 0.5)
+                                pointOnCircle.X - (element.DesiredSize.Width  * 0.5),
+                                pointOnCircle.Y - (element.DesiredSize.Height * 0.5)
                             ),
                             element.DesiredSize
                         )
@@ -122,10 +122,7 @@ namespace GridCircularPanel
         /// </summary>
         private static double EstimateEllipseCircumference(double width, double height)
         {
-            double circumference = Math.PI * ((((1)            * ((width / 2) + (height / 2)))
-                                              -(Math.Pow(width * height, 0))));
-
-            return circumference;
+            return Math.PI * (((width / 2) + (height / 2)) - 1);
         }
 
         private static double DegreesIntoRadians( double degrees)

@@ -13,14 +13,14 @@ namespace CutomPanels
 
         #region Public Properties
 
-        public static readonly DependencyProperty CircleTotalProperty = DependencyProperty.Register(nameof(CircleTotal), typeof(double), typeof(CircularPanel), new FrameworkPropertyMetadata((double)1, FrameworkPropertyMetadataOptions.AffectsArrange));
+        public static readonly DependencyProperty CircleTotalProperty = DependencyProperty.Register(nameof(CircleTotal), typeof(double), typeof(CircularPanel), new FrameworkPropertyMetadata(1.0, FrameworkPropertyMetadataOptions.AffectsArrange));
         public double CircleTotal
         {
             get => (double)GetValue(CircleTotalProperty);
             set => SetValue(CircleTotalProperty, value);
         }
 
-        public static readonly DependencyProperty CircleBeginingProperty = DependencyProperty.Register(nameof(CircleBegining), typeof(double), typeof(CircularPanel), new FrameworkPropertyMetadata((double)0, FrameworkPropertyMetadataOptions.AffectsArrange));
+        public static readonly DependencyProperty CircleBeginingProperty = DependencyProperty.Register(nameof(CircleBegining), typeof(double), typeof(CircularPanel), new FrameworkPropertyMetadata(0.0, FrameworkPropertyMetadataOptions.AffectsArrange));
         public double  CircleBegining
         {
             get => (double)GetValue(CircleBeginingProperty);
@@ -47,7 +47,7 @@ namespace CutomPanels
 
             double circum = EstimateEllipseCircumference(width, height);
 
-            double radialInterval = ((circum) / ((CircleTotal % 1 == 0) ? Children.Count : Children.Count-1) * (double)CircleTotal);
+            double radialInterval = ((circum) / ((CircleTotal % 1 == 0) ? Children.Count : Children.Count-1) * CircleTotal);
 
             double radialCounter = radialInterval;
 
@@ -80,15 +80,12 @@ namespace CutomPanels
         {
             var x = center.X + (width / 2) * Math.Cos(angle);
             var y = center.Y + (height / 2) * Math.Sin(angle);
-            Point p = new Point(x, y);
-
-            return p;
+            return new Point(x, y);
         }
 
         private static double EstimateEllipseCircumference(double width, double height)
         {
-            var circum = Math.PI * ((1) * ((width / 2) + (height / 2)) - Math.Pow(width * height, 0));
-            return circum;
+            return Math.PI * (((width / 2) + (height / 2)) - 1);
         }
 
         private static double DegreesIntoRadians(double degrees)

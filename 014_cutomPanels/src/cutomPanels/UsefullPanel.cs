@@ -16,7 +16,7 @@ namespace CutomPanels
                 StackPanelDesiredSize.Height += el.DesiredSize.Height;
                 StackPanelDesiredSize.Width += el.DesiredSize.Width;
             }
-            return new Size(StackPanelDesiredSize.Width, StackPanelDesiredSize.Height);
+            return StackPanelDesiredSize;
         }
         protected override Size ArrangeOverride(Size finalSize)
         {
