@@ -16,7 +16,7 @@ namespace StoryBoardBeginStoryboard
   /// </summary>
   public partial class MainWindow : Window
   {
-    private Storyboard myStoryboard = new Storyboard();
+    private Storyboard myStoryboard;
 
     public MainWindow()
     {

@@ -21,11 +21,11 @@ namespace ModelVisual3D
         private void TeaPot_MouseEnter(object sender, MouseEventArgs e)
         {
             this._material = (Material)Viewport3D.FindResource("TeaPotMaterial");
-            var _newMaterial = new DiffuseMaterial();
+            var newMaterial = new DiffuseMaterial();
             var scb = new System.Windows.Media.SolidColorBrush();
             scb.Color = System.Windows.Media.Colors.White;
-            _newMaterial.Brush = scb;
-            Viewport3D.Resources["TeaPotMaterial"] = _newMaterial;
+            newMaterial.Brush = scb;
+            Viewport3D.Resources["TeaPotMaterial"] = newMaterial;
         }
         
         private void TeaPot_MouseLeave(object sender, MouseEventArgs e)
